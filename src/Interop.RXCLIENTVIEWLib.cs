@@ -871,4 +871,53 @@ namespace RXCLIENTVIEWLib
             int CanToggleOnOff, 
             [System.Runtime.InteropServices.ComAliasNameAttribute("stdole.OLE_COLOR")] uint LayerColor);
     }
+    
+    /// <summary>
+    /// The kind of zoom that Zoom performs.
+    /// </summary>
+    public enum enumZoomType : int
+    {
+    }
+    
+    /// <summary>
+    /// The kind of markup font that the default-font name accessors select.
+    /// </summary>
+    public enum enumFontTypes : int
+    {
+    }
+    
+    /// <summary>
+    /// The filter setting that SetFilterStringValue writes.
+    /// </summary>
+    public enum enumLongSettings : int
+    {
+    }
+    
+    /// <summary>
+    /// The filter setting that SetFilterLongValue writes.
+    /// </summary>
+    public enum enumStringSettings : int
+    {
+    }
+    
+    /// <summary>
+    /// The command bar whose visibility ShowCommandBar reads and writes.
+    /// </summary>
+    public enum enumCommandBars : int
+    {
+    }
+    
+    /// <summary>
+    /// The main kind of mouse action that SetMouseActionType selects.
+    /// </summary>
+    public enum enumMouseActions : int
+    {
+    }
+    
+    /// <summary>
+    /// The pane whose visibility ShowPane reads and writes.
+    /// </summary>
+    public enum enumPanes : int
+    {
+    }
 }
