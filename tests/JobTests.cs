@@ -17,7 +17,7 @@ namespace RXCLIENTVIEWLib.Tests
         
         private object[] Args(int call) => Control.Log[call].Args;
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void ViewTheDrawing()
         {
             Control.Hold(327, "Plan", 0);
@@ -35,7 +35,7 @@ namespace RXCLIENTVIEWLib.Tests
             Assert.Equal(new object[] { "Section" }, Args(6));
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void ConvertCoordinates()
         {
             Control.Hold(325, 1200, 10, 20);
@@ -53,7 +53,7 @@ namespace RXCLIENTVIEWLib.Tests
             Assert.Equal((10, 20, "mm"), (x, y, unit));
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void DefineAndSwitchMarkupLayers()
         {
             viewer.MarkupDefineLayer(1, "Review", 1);
@@ -69,7 +69,7 @@ namespace RXCLIENTVIEWLib.Tests
             Assert.Equal(new object[] { 2, "Redline", 0, 0x0000FFu }, Args(1));
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void ManageMarkupUsers()
         {
             Control.Hold(257, "ann", 0);
@@ -84,7 +84,7 @@ namespace RXCLIENTVIEWLib.Tests
             Assert.Equal(new object[] { "ann" }, Args(6));
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void ReadAndEditMarkupElements()
         {
             Control.Hold(275, 42, 0, 1);
@@ -133,7 +133,7 @@ namespace RXCLIENTVIEWLib.Tests
             Assert.Equal(new object[] { 42, "see note" }, Args(2));
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void CreateSaveImportAndExportMarkup()
         {
             Control.Hold(285, "PDF", 0);
@@ -151,7 +151,7 @@ namespace RXCLIENTVIEWLib.Tests
             Assert.Equal(new object[] { "markup.pdf", "PDF" }, Args(7));
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void SetTheDefaultMarkupFonts()
         {
             viewer.set_MarkupFontName((enumFontTypes)1, "Serif");
@@ -169,7 +169,7 @@ namespace RXCLIENTVIEWLib.Tests
             AssertCalls(293, 293, 294, 295, 296, 297, 298, 299, 293, 293, 294, 294, 295, 296, 297, 298, 299);
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void ReadTheDocument()
         {
             Control.Hold(260, "Model", 0);
@@ -192,7 +192,7 @@ namespace RXCLIENTVIEWLib.Tests
             AssertCalls(260, 261, 262, 263, 264, 264, 237, 269, 198, 233, 234);
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void QueryEntitiesOnALayer()
         {
             Control.Hold(309, 5, 1, "Walls");
@@ -206,7 +206,7 @@ namespace RXCLIENTVIEWLib.Tests
             AssertCalls(309, 310, 311, 312, 313, 313);
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void SetPens()
         {
             Control.Hold(268, 7, 1);
@@ -223,7 +223,7 @@ namespace RXCLIENTVIEWLib.Tests
             Assert.Equal(new object[] { 1, 2, 0.35, 0xFF0000u }, Args(0));
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void Print()
         {
             Control.Hold(277, "Plotter A", 0);
@@ -245,7 +245,7 @@ namespace RXCLIENTVIEWLib.Tests
             Assert.Equal(new object[] { "Plotter B" }, Args(1));
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void OpenCloseAndSaveFiles()
         {
             Control.Hold(270, "a.dwg", 0);
@@ -265,7 +265,7 @@ namespace RXCLIENTVIEWLib.Tests
             Assert.Equal(new object[] { stream, "c.dwg" }, Args(1));
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void CompareAndOverlayFiles()
         {
             Control.Hold(232, 1, "rev1.dwg", "rev2.dwg");
@@ -276,7 +276,7 @@ namespace RXCLIENTVIEWLib.Tests
             Assert.Equal(new object[] { 1 }, Args(1));
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void ConfigureTheImportFilters()
         {
             Control.Hold(319, "Vector", 0);
@@ -297,7 +297,7 @@ namespace RXCLIENTVIEWLib.Tests
             Assert.Equal(new object[] { (enumStringSettings)4, 300 }, Args(11));
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void ShapeTheViewersOwnInterface()
         {
             Control.Hold(239, 5, "Review", 0);
@@ -318,7 +318,7 @@ namespace RXCLIENTVIEWLib.Tests
             Assert.Equal(new object[] { 5, "Stamp", "stamp.bmp", 501 }, Args(8));
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void AskWhetherAServerIsBusy()
         {
             Control.Hold(314, 1, "http://localhost/viewer");

@@ -12,13 +12,13 @@ namespace RXCLIENTVIEWLib.Tests
     
     public class RulesTests
     {
-        [Fact]
+        [Xunit.FactAttribute]
         public void EveryMemberKeepsTheDispatchRules()
         {
             Assert.Empty(Breaches(typeof(_DRxClientView)));
         }
         
-        [Fact]
+        [Xunit.FactAttribute]
         public void EachRuleCatchesAMemberThatBreaksIt()
         {
             Assert.Equal(
@@ -95,18 +95,18 @@ namespace RXCLIENTVIEWLib.Tests
         {
             void NoId();
             
-            [DispId(2)] int get_A(int Index);
-            [DispId(2)] void Other(int Index, int p1);
+            [System.Runtime.InteropServices.DispIdAttribute(2)] int get_A(int Index);
+            [System.Runtime.InteropServices.DispIdAttribute(2)] void Other(int Index, int p1);
             
-            [DispId(3)] int get_B(int Index);
-            [DispId(3)] void set_B(int Index, double p1);
+            [System.Runtime.InteropServices.DispIdAttribute(3)] int get_B(int Index);
+            [System.Runtime.InteropServices.DispIdAttribute(3)] void set_B(int Index, double p1);
             
-            [DispId(6)] int get_C(int Index);
-            [DispId(7)] void set_C(int Index, int p1);
+            [System.Runtime.InteropServices.DispIdAttribute(6)] int get_C(int Index);
+            [System.Runtime.InteropServices.DispIdAttribute(7)] void set_C(int Index, int p1);
             
-            [DispId(4)] string Text(string Name);
+            [System.Runtime.InteropServices.DispIdAttribute(4)] string Text(string Name);
             
-            [DispId(5)] void Wide(enumWide W);
+            [System.Runtime.InteropServices.DispIdAttribute(5)] void Wide(enumWide W);
         }
     }
 }
